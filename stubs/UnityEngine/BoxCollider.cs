@@ -1,0 +1,7 @@
+// Stand-in for the Unity engine: a box in world space, with no transform.
+namespace UnityEngine {
+    public class BoxCollider : Collider {
+        public Vector3 center;
+        public Vector3 size = new Vector3(1, 1, 1);
+    }
+}
