@@ -4,7 +4,7 @@ using UnityEngine.Audio;
 using UnityEngine.SceneManagement;
 
 /// <summary>
-/// A left click on any collider tagged Building2 within interactDistance of the camera loads the
+/// A left click on any collider tagged Building3 within interactDistance of the camera loads the
 /// scene named in loadlevel.
 /// </summary>
 public class LoadLevel3 : MonoBehaviour {
@@ -21,11 +21,11 @@ public class LoadLevel3 : MonoBehaviour {
 
             // The log below runs for any hit, not only the tagged building.
             if (Physics.Raycast(ray, out hitData, interactDistance)) {
-                if (hitData.collider.CompareTag("Building2")) {
+                if (hitData.collider.CompareTag("Building3")) {
                     SceneManager.LoadScene(loadlevel);
                 }
 
-                Debug.Log("B2 Goshujin-Sama");
+                Debug.Log("B3 Goshujin-Sama");
             }
         }
     }
