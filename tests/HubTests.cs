@@ -4,13 +4,13 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// Both jobs run through the example's own scenes and frames. Each test starts in a new hub with
+// Both tests run through the example's own scenes and frames. Each test starts in a new hub with
 // no level finished; the tests of one class never run in parallel.
-public class JobTests {
+public class HubTests {
     static readonly Vector3 building2 = new Vector3(185, 300, 0);
     static readonly Vector3 building3 = new Vector3(330, 300, 0);
 
-    public JobTests() {
+    public HubTests() {
         foreach (var type in typeof(Switch3).Assembly.GetTypes().Where(t => t.Name.EndsWith("Complete"))) {
             type.GetField("completed").SetValue(null, false);
         }
